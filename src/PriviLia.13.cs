@@ -7,6 +7,44 @@ namespace PriviLia
 {
     public partial class PriviLia : Form
     {
+		private void 開くToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.ROMopen.ShowDialog();
+		}
+
+		private void ROMopen_FileOk(object sender, CancelEventArgs e)
+		{
+			Program.rom = File.ReadAllBytes(ROMopen.FileName);
+		}
+
+		private void 上書き保存ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			File.WriteAllBytes(ROMopen.FileName, Program.rom);
+			MessageBox.Show("保存しました", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+		}
+
+		private void 名前をつけて保存ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.ROMsave.ShowDialog();
+		}
+
+		private void ROMsave_FileOk(object sender, CancelEventArgs e)
+		{
+			File.WriteAllBytes(ROMsave.FileName, Program.rom);
+			MessageBox.Show("保存しました", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+		}
+
+		private void 読込設定ToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			new LoadConfig().ShowDialog();
+		}
+
+		private void マニュアルToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			// マニュアルは実行ファイルと同じフォルダの manual.txt
+			MessageBox.Show(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "manual.txt")), "マニュアル");
+		}
+
 		private void 設定ファイルを書き出しToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			this.cfgSave.ShowDialog();
@@ -176,19 +214,6 @@ namespace PriviLia
 			char[] charsToTokenize = s.ToCharArray();
 			for (int i = 0; i < 256; i++)
 				Program.Chr[i] = Convert.ToString(charsToTokenize[i]);
-		}
-
-		/// <summary>
-		/// 使用中のリソースをすべてクリーンアップします。
-		/// </summary>
-		/// <param name="disposing">マネージド リソースを破棄する場合は true、破棄しない場合は false です。</param>
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 	}
 }

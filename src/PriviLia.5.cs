@@ -808,5 +808,48 @@ namespace PriviLia
 					break;
 			}
 		}
+
+		/// <summary>
+		/// 表示中の問題(Qindex)を、問題セットとコースの8バイトの管理情報と、問題文・選択肢の文字列としてROMに書き戻す
+		/// </summary>
+		private void QuizSave_Click(object sender, EventArgs e)
+		{
+			// 表示と同じ形式で読む: アドレスと正解は16進、表示時間は10進
+			ushort[] words = {
+				Convert.ToUInt16(QuestionAddrT.Text, 16),
+				Convert.ToUInt16(QuizTimeT.Text, 10),
+				Convert.ToUInt16(ChoiceAddrT.Text, 16),
+				Convert.ToUInt16(QuizAnswerT.Text, 16) };
+			ushort[] course;
+			switch (QuizCourse.SelectedIndex)
+			{
+				case 0: course = Program.QuizSetEasy; break;
+				case 1: course = Program.QuizSetNormal; break;
+				case 2: course = Program.QuizSetHard; break;
+				default: return;
+			}
+			// QuizList_SelectedIndexChanged と同じく、セット3は要素8を使う
+			int slot;
+			switch (QuizSet.SelectedIndex)
+			{
+				case 0: case 1: case 2: case 4: case 5: slot = QuizSet.SelectedIndex; break;
+				case 3: slot = 8; break;
+				default: return;
+			}
+			int record = 0x340800 + course[slot] + 8 * Qindex;
+			for (int w = 0; w < 4; w++)
+			{
+				Program.rom[record + 2 * w] = (byte)(words[w] & 0xFF);
+				Program.rom[record + 2 * w + 1] = (byte)((words[w] & 0xFF00) >> 8);
+			}
+			// 表示中の文字列は終端をChr[0]として含むので、0のバイトも書き戻される
+			string question = QuestionT.Text;
+			for (int i = 0; i < question.Length; i++)
+				Program.rom[Program.QuizBank * 0x10000 + words[0] + i] = (byte)Array.IndexOf(Program.Chr, Convert.ToString(question[i]));
+			string choices = Choice1T.Text + Choice2T.Text + Choice3T.Text;
+			for (int i = 0; i < choices.Length; i++)
+				Program.rom[Program.QuizBank * 0x10000 + words[2] + i] = (byte)Array.IndexOf(Program.Chr, Convert.ToString(choices[i]));
+			QuizLoad_Click(sender, e);
+		}
 	}
 }

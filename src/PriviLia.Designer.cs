@@ -20,127 +20,110 @@ namespace PriviLia
             base.Dispose(disposing);
         }
 
-        #region Windows Form Designer generated code
-
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponent()
-        {
-            this.SolleviaTxtApply = new System.Windows.Forms.Button();
-            this.SolleviaTextT = new System.Windows.Forms.TextBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.SolleviaTextCntT = new System.Windows.Forms.TextBox();
-            this.SolleviaTextCntL = new System.Windows.Forms.Label();
-            this.SolleviaTextList = new System.Windows.Forms.ListBox();
-            this.SolleviaTxtSet = new System.Windows.Forms.ComboBox();
-            this.SolleviaTextAddrT = new System.Windows.Forms.TextBox();
-            this.groupBox1.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // SolleviaTxtApply
-            // 
-            this.SolleviaTxtApply.Location = new System.Drawing.Point(180, 100);
-            this.SolleviaTxtApply.Name = "SolleviaTxtApply";
-            this.SolleviaTxtApply.Size = new System.Drawing.Size(42, 23);
-            this.SolleviaTxtApply.TabIndex = 1;
-            this.SolleviaTxtApply.Text = "Apply";
-            this.SolleviaTxtApply.UseVisualStyleBackColor = true;
-            this.SolleviaTxtApply.Click += new System.EventHandler(this.SolleviaTxtApply_Click);
-            // 
-            // SolleviaTextT
-            // 
-            this.SolleviaTextT.Location = new System.Drawing.Point(8, 20);
-            this.SolleviaTextT.Name = "SolleviaTextT";
-            this.SolleviaTextT.Size = new System.Drawing.Size(214, 20);
-            this.SolleviaTextT.TabIndex = 3;
-            // 
-            // groupBox1
-            // 
-            this.groupBox1.Controls.Add(this.SolleviaTextCntT);
-            this.groupBox1.Controls.Add(this.SolleviaTextCntL);
-            this.groupBox1.Controls.Add(this.SolleviaTextList);
-            this.groupBox1.Controls.Add(this.SolleviaTextAddrT);
-            this.groupBox1.Location = new System.Drawing.Point(8, 44);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(214, 78);
-            this.groupBox1.TabIndex = 7;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "DK Isles";
-            // 
-            // SolleviaTextCntT
-            // 
-            this.SolleviaTextCntT.Enabled = false;
-            this.SolleviaTextCntT.Location = new System.Drawing.Point(52, 52);
-            this.SolleviaTextCntT.Name = "SolleviaTextCntT";
-            this.SolleviaTextCntT.Size = new System.Drawing.Size(18, 20);
-            this.SolleviaTextCntT.TabIndex = 13;
-            // 
-            // SolleviaTextCntL
-            // 
-            this.SolleviaTextCntL.AutoSize = true;
-            this.SolleviaTextCntL.Location = new System.Drawing.Point(6, 55);
-            this.SolleviaTextCntL.Name = "SolleviaTextCntL";
-            this.SolleviaTextCntL.Size = new System.Drawing.Size(46, 13);
-            this.SolleviaTextCntL.TabIndex = 12;
-            this.SolleviaTextCntL.Text = "Count %d";
-            // 
-            // SolleviaTextList
-            // 
-            this.SolleviaTextList.FormattingEnabled = true;
-            this.SolleviaTextList.Location = new System.Drawing.Point(76, 15);
-            this.SolleviaTextList.Name = "SolleviaTextList";
-            this.SolleviaTextList.Size = new System.Drawing.Size(130, 56);
-            this.SolleviaTextList.TabIndex = 7;
-            // 
-            // SolleviaTxtSet
-            // 
-            this.SolleviaTxtSet.FormattingEnabled = true;
-            this.SolleviaTxtSet.Location = new System.Drawing.Point(70, 126);
-            this.SolleviaTxtSet.Name = "SolleviaTxtSet";
-            this.SolleviaTxtSet.Size = new System.Drawing.Size(152, 21);
-            this.SolleviaTxtSet.TabIndex = 10;
-            // 
-            // SolleviaTextAddrT
-            // 
-            this.SolleviaTextAddrT.Location = new System.Drawing.Point(8, 14);
-            this.SolleviaTextAddrT.Name = "SolleviaTextAddrT";
-            this.SolleviaTextAddrT.Size = new System.Drawing.Size(62, 20);
-            this.SolleviaTextAddrT.TabIndex = 2;
-            this.SolleviaTextAddrT.Text = "143A";
-            // 
-            // PriviLia
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(234, 158);
-            this.Controls.Add(this.SolleviaTxtSet);
-            this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.SolleviaTextT);
-            this.Controls.Add(this.SolleviaTxtApply);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
-            this.MaximizeBox = false;
-            this.Name = "PriviLia";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sollevia Text Editor";
-            this.TopMost = true;
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
-            this.ResumeLayout(false);
-            this.PerformLayout();
-
-        }
-
-        #endregion
-
-        private System.Windows.Forms.Button SolleviaTxtApply;
-        private System.Windows.Forms.TextBox SolleviaTextT;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem ファイルToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 開くToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 上書き保存ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 名前をつけて保存ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 読込設定ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ヘルプToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem マニュアルToolStripMenuItem;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage コングファミリーのテキスト編集;
+        private System.Windows.Forms.TextBox SolleviaSize;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.TextBox SolleviaIniSize;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Button SolleviaTextCntApply;
         private System.Windows.Forms.TextBox SolleviaTextCntT;
-        private System.Windows.Forms.Label SolleviaTextCntL;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label14;
         private System.Windows.Forms.ListBox SolleviaTextList;
         private System.Windows.Forms.ComboBox SolleviaTxtSet;
         private System.Windows.Forms.TextBox SolleviaTextAddrT;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Button SolleviaTxtApply;
+        private System.Windows.Forms.TextBox SolleviaTextT;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.TabPage 問題の編集;
+        private System.Windows.Forms.TextBox ChoiceSize;
+        private System.Windows.Forms.TextBox QuizSize;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox QuestionAddrT;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox ChoiceIniSize;
+        private System.Windows.Forms.TextBox ChoiceAddrT;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.TextBox QuizTimeT;
+        private System.Windows.Forms.ListBox QuizList;
+        private System.Windows.Forms.TextBox QuizAnswerT;
+        private System.Windows.Forms.TextBox QuizIniSize;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.ComboBox QuizCourse;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.ComboBox QuizSet;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button QuizLoad;
+        private System.Windows.Forms.Button QuizSave;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TextBox Choice3T;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox Choice2T;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox Choice1T;
+        private System.Windows.Forms.TextBox QuestionT;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TabPage ヒントの編集;
+        private System.Windows.Forms.TextBox HintSize;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.TextBox HintIniSize;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.TextBox HintCount;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.ListBox HintList;
+        private System.Windows.Forms.ComboBox HintSet;
+        private System.Windows.Forms.TextBox HintAddrT;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Button HintApply;
+        private System.Windows.Forms.TextBox HintTextT;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.TabPage メニューの編集;
+        private System.Windows.Forms.TextBox FeeAddrT;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.TextBox MenuAddrT;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.TextBox MenuCntT;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Button MenuCntApply;
+        private System.Windows.Forms.TextBox MenuSize;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.TextBox MenuIniSize;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.TextBox Fee;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.ListBox FeeList;
+        private System.Windows.Forms.TextBox MenuText;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.ComboBox MenuSet;
+        private System.Windows.Forms.Button MenuApply;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.OpenFileDialog ROMopen;
+        private System.Windows.Forms.SaveFileDialog ROMsave;
+        private System.Windows.Forms.ToolStripMenuItem 設定ファイルを書き出しToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 設定ファイルを読込みToolStripMenuItem;
+        private System.Windows.Forms.OpenFileDialog cfgOpen;
+        private System.Windows.Forms.SaveFileDialog cfgSave;
     }
 }

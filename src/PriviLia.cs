@@ -5,6 +5,68 @@ namespace PriviLia
 {
     public partial class PriviLia : Form
     {
+        // メニューの項目数、選択中のテキスト・料金・ヒント・問題の番号
+        int LineCnt, index, Findex, Hindex, Qindex;
+
+        public PriviLia()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// テキストセットが変更されたら、そのセットのテキストを一覧にして要素数を表示する
+        /// </summary>
+        private void SolleviaTxtSet_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int set = SolleviaTxtSet.SelectedIndex;
+            int bank = Program.SolleviaTextBank * 0x10000;
+            // single: 1つだけのテキストの位置 (0, 4, 14, 21, 26)。それ以外はポインタの表と要素数
+            int single = 0;
+            ushort[] table = null;
+            ushort[] count = null;
+            int n = 0;
+            // 先頭の要素数の語を飛ばす。ClankySet[4]～[8]には要素数の語がない
+            int skip = 2;
+            SolleviaTextList.Items.Clear();
+            switch (set)
+            {
+                case 0: single = Program.WrinklyText; break;
+                case 4: single = Program.ClankyText; break;
+                case 14: single = Program.SwankyText; break;
+                case 21: single = Program.FunkyText; break;
+                case 26: single = Program.KlubbaText; break;
+                case 1: case 2: case 3:
+                    table = Program.WrinklySet; count = Program.WrinklySetCount; n = set - 1; break;
+                case 5: case 6: case 7: case 8:
+                    table = Program.ClankySet; count = Program.ClankySetCount; n = set - 5; break;
+                case 9: case 10: case 11: case 12: case 13:
+                    table = Program.ClankySet; count = Program.ClankySetCount; n = set - 5; skip = 0; break;
+                case 15: case 16: case 17: case 18: case 19: case 20:
+                    table = Program.SwankySet; count = Program.SwankySetCount; n = set - 15; break;
+                case 22: case 23: case 24: case 25:
+                    table = Program.FunkySet; count = Program.FunkySetCount; n = set - 22; break;
+                case 27: case 28: case 29: case 30:
+                    table = Program.KlubbaSet; count = Program.KlubbaSetCount; n = set - 27; break;
+                default: return;
+            }
+            int cnt = table == null ? 1 : count[n];
+            SolleviaTextCntT.Text = Convert.ToString(cnt, 10);
+            SolleviaTextCntT.Enabled = table != null && skip == 2;
+            for (int j = 0; j < cnt; j++)
+            {
+                int start = table == null ? single + 1 : BitConverter.ToUInt16(Program.rom, bank + table[n] + skip + 2 * j);
+                string text = "";
+                // 最初の0までを、0も含めてProgram.Chrで変換する
+                for (int i = 0; ; i++)
+                {
+                    text += Program.Chr[Program.rom[bank + start + i]];
+                    if (Program.rom[bank + start + i] == 0)
+                        break;
+                }
+                SolleviaTextList.Items.Add(text);
+            }
+        }
+
         /// <summary>
         /// Shows the entry picked in SolleviaTextList from the set picked in SolleviaTxtSet. It fills the
         /// text box with the decoded text, the address box with the entry's bank-relative start in
