@@ -78,5 +78,18 @@ namespace PriviLia.Tests
             Assert.Equal(0x2040, Word(0x301202));
             Assert.Equal(1, Word(0x301200));
         }
+
+        [Fact]
+        public void SizeBoxesFollowTypingOnEveryTab()
+        {
+            Box("SolleviaTextT").Text = "アイウ";
+            Box("QuestionT").Text = "アイ";
+            Box("Choice1T").Text = "ア";
+            Box("Choice3T").Text = "イウエ";
+            Box("HintTextT").Text = "アイウエオ";
+            Box("MenuText").Text = "アイウエ";
+            Assert.Equal(new[] { "3", "2", "4", "5", "4" },
+                new[] { Box("SolleviaSize").Text, Box("QuizSize").Text, Box("ChoiceSize").Text, Box("HintSize").Text, Box("MenuSize").Text });
+        }
     }
 }
