@@ -77,9 +77,9 @@ namespace PriviLia.Tests
             Assert.Equal(3, Items("QuizList").Length);
             Select("QuizList", 2);
             Assert.Equal("1080", Box("QuestionAddrT").Text);
-            Box("QuizAnswerT").Text = "3";
+            Box("QuizAnswerT").Text = "7";
             Press("QuizSave_Click");
-            Assert.Equal(3, Word(0x340916));
+            Assert.Equal(7, Word(0x340916));
         }
     }
 }
