@@ -411,26 +411,25 @@ namespace PriviLia
             Program.QuizSetAddr[6] = Convert.ToUInt16(QuizSet7AddrT.Text, 16);
             Program.QuizSetAddr[7] = Convert.ToUInt16(QuizSet8AddrT.Text, 16);
             Program.QuizSetAddr[8] = Convert.ToUInt16(QuizSet9AddrT.Text, 16);
-            // The six difficulty boxes are stored compactly at indices 0–5 here. The writes below
-            // pair index 3 with slot 4, index 4 with slot 5 and index 5 with slot 8.
+            // The fourth to sixth rows are slots 4, 5 and 8.
             Program.QuizSetEasy[0] = Convert.ToUInt16(QuizSet1EasyT.Text, 16);
             Program.QuizSetEasy[1] = Convert.ToUInt16(QuizSet2EasyT.Text, 16);
             Program.QuizSetEasy[2] = Convert.ToUInt16(QuizSet3EasyT.Text, 16);
-            Program.QuizSetEasy[3] = Convert.ToUInt16(QuizSet4EasyT.Text, 16);
-            Program.QuizSetEasy[4] = Convert.ToUInt16(QuizSet5EasyT.Text, 16);
-            Program.QuizSetEasy[5] = Convert.ToUInt16(QuizSet6EasyT.Text, 16);
+            Program.QuizSetEasy[4] = Convert.ToUInt16(QuizSet4EasyT.Text, 16);
+            Program.QuizSetEasy[5] = Convert.ToUInt16(QuizSet5EasyT.Text, 16);
+            Program.QuizSetEasy[8] = Convert.ToUInt16(QuizSet6EasyT.Text, 16);
             Program.QuizSetNormal[0] = Convert.ToUInt16(QuizSet1NormalT.Text, 16);
             Program.QuizSetNormal[1] = Convert.ToUInt16(QuizSet2NormalT.Text, 16);
             Program.QuizSetNormal[2] = Convert.ToUInt16(QuizSet3NormalT.Text, 16);
-            Program.QuizSetNormal[3] = Convert.ToUInt16(QuizSet4NormalT.Text, 16);
-            Program.QuizSetNormal[4] = Convert.ToUInt16(QuizSet5NormalT.Text, 16);
-            Program.QuizSetNormal[5] = Convert.ToUInt16(QuizSet6NormalT.Text, 16);
+            Program.QuizSetNormal[4] = Convert.ToUInt16(QuizSet4NormalT.Text, 16);
+            Program.QuizSetNormal[5] = Convert.ToUInt16(QuizSet5NormalT.Text, 16);
+            Program.QuizSetNormal[8] = Convert.ToUInt16(QuizSet6NormalT.Text, 16);
             Program.QuizSetHard[0] = Convert.ToUInt16(QuizSet1HardT.Text, 16);
             Program.QuizSetHard[1] = Convert.ToUInt16(QuizSet2HardT.Text, 16);
             Program.QuizSetHard[2] = Convert.ToUInt16(QuizSet3HardT.Text, 16);
-            Program.QuizSetHard[3] = Convert.ToUInt16(QuizSet4HardT.Text, 16);
-            Program.QuizSetHard[4] = Convert.ToUInt16(QuizSet5HardT.Text, 16);
-            Program.QuizSetHard[5] = Convert.ToUInt16(QuizSet6HardT.Text, 16);
+            Program.QuizSetHard[4] = Convert.ToUInt16(QuizSet4HardT.Text, 16);
+            Program.QuizSetHard[5] = Convert.ToUInt16(QuizSet5HardT.Text, 16);
+            Program.QuizSetHard[8] = Convert.ToUInt16(QuizSet6HardT.Text, 16);
 
             //問題テーブルアドレスのコピー
             for (int i = 0; i < 9; i++)
@@ -459,24 +458,24 @@ namespace PriviLia
             Program.rom[3407872 + Program.QuizSetAddr[2] + 3] = (byte)((Program.QuizSetNormal[2] & 0xFF00) >> 8);
             Program.rom[3407872 + Program.QuizSetAddr[2] + 4] = (byte)(Program.QuizSetHard[2] & 0x00FF);
             Program.rom[3407872 + Program.QuizSetAddr[2] + 5] = (byte)((Program.QuizSetHard[2] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[4]] = (byte)(Program.QuizSetEasy[3] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[4] + 1] = (byte)((Program.QuizSetEasy[3] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[4] + 2] = (byte)(Program.QuizSetNormal[3] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[4] + 3] = (byte)((Program.QuizSetNormal[3] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[4] + 4] = (byte)(Program.QuizSetHard[3] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[4] + 5] = (byte)((Program.QuizSetHard[3] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[5]] = (byte)(Program.QuizSetEasy[4] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[5] + 1] = (byte)((Program.QuizSetEasy[4] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[5] + 2] = (byte)(Program.QuizSetNormal[4] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[5] + 3] = (byte)((Program.QuizSetNormal[4] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[5] + 4] = (byte)(Program.QuizSetHard[4] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[5] + 5] = (byte)((Program.QuizSetHard[4] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[8]] = (byte)(Program.QuizSetEasy[5] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[8] + 1] = (byte)((Program.QuizSetEasy[5] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[8] + 2] = (byte)(Program.QuizSetNormal[5] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[8] + 3] = (byte)((Program.QuizSetNormal[5] & 0xFF00) >> 8);
-            Program.rom[3407872 + Program.QuizSetAddr[8] + 4] = (byte)(Program.QuizSetHard[5] & 0x00FF);
-            Program.rom[3407872 + Program.QuizSetAddr[8] + 5] = (byte)((Program.QuizSetHard[5] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[4]] = (byte)(Program.QuizSetEasy[4] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[4] + 1] = (byte)((Program.QuizSetEasy[4] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[4] + 2] = (byte)(Program.QuizSetNormal[4] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[4] + 3] = (byte)((Program.QuizSetNormal[4] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[4] + 4] = (byte)(Program.QuizSetHard[4] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[4] + 5] = (byte)((Program.QuizSetHard[4] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[5]] = (byte)(Program.QuizSetEasy[5] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[5] + 1] = (byte)((Program.QuizSetEasy[5] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[5] + 2] = (byte)(Program.QuizSetNormal[5] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[5] + 3] = (byte)((Program.QuizSetNormal[5] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[5] + 4] = (byte)(Program.QuizSetHard[5] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[5] + 5] = (byte)((Program.QuizSetHard[5] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[8]] = (byte)(Program.QuizSetEasy[8] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[8] + 1] = (byte)((Program.QuizSetEasy[8] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[8] + 2] = (byte)(Program.QuizSetNormal[8] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[8] + 3] = (byte)((Program.QuizSetNormal[8] & 0xFF00) >> 8);
+            Program.rom[3407872 + Program.QuizSetAddr[8] + 4] = (byte)(Program.QuizSetHard[8] & 0x00FF);
+            Program.rom[3407872 + Program.QuizSetAddr[8] + 5] = (byte)((Program.QuizSetHard[8] & 0xFF00) >> 8);
         }
         private void HintSetAddrApply_Click(object sender, EventArgs e)
         {

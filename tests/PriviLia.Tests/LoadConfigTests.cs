@@ -52,6 +52,10 @@ namespace PriviLia.Tests
             Press("QuizSetCfgApply_Click");
             Assert.Equal(0x333, Word(0x340C04));
             Assert.Equal(0x0C00, Word(0x34B010));
+            Assert.Equal(0x333, Program.QuizSetHard[8]);
+
+            using (var reopened = new LoadConfig()) Press(reopened, "QuizSetCfgApply_Click");
+            Assert.Equal(0x333, Word(0x340C04));
         }
 
         [Fact]
