@@ -551,7 +551,7 @@ namespace PriviLia
                         for (int j = 0; Length < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
+                                aaa = "セーブする;Nullポインタです。編集できません。";
                                 Length++;
                                 this.HintList.Items.Add(aaa);
                                 break;
@@ -577,8 +577,6 @@ namespace PriviLia
                         for (int j = 0; Length < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                // In sets 12 to 17 the zero-pointer message carries an extra
-                                // prefix that set 11 does not have.
                                 aaa = "セーブする;Nullポインタです。編集できません。";
                                 Length++;
                                 this.HintList.Items.Add(aaa);

@@ -50,6 +50,8 @@ namespace PriviLia.Tests
             Assert.False(Box("HintTextT").Enabled || Box("HintAddrT").Enabled || Get<System.Windows.Forms.Button>("HintApply").Enabled);
             Select("HintList", 1);
             Assert.True(Box("HintTextT").Enabled && Box("HintAddrT").Enabled && Get<System.Windows.Forms.Button>("HintApply").Enabled);
+            Press("HintApply_Click");
+            Assert.Equal(new[] { Null, "マミぁ" }, Items("HintList"));
         }
 
         [Fact]
