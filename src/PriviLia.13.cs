@@ -165,28 +165,27 @@ namespace PriviLia
 						   MessageBoxDefaultButton.Button1);
 				return;
 			}
-			// Program.cfg is replaced before the check runs, so a file that fails the check still
-			// stays loaded as the buffer the next save writes into, though none of the fields
-			// below are updated from it.
-			Program.cfg = data;
 			//checksum
 			short sum = (short)0x0000;
 			short xor = (short)0x0000;
 			for (int i = 0; i < 286; i++)
 			{
-				sum += BitConverter.ToInt16(Program.cfg, 2 * i);
-				xor ^= BitConverter.ToInt16(Program.cfg, 2 * i);
+				sum += BitConverter.ToInt16(data, 2 * i);
+				xor ^= BitConverter.ToInt16(data, 2 * i);
 			}
 			// Both the sum and the XOR must match; the XOR catches some changes that leave the sum
 			// unchanged, such as two words swapped.
-			if ((sum != BitConverter.ToInt16(Program.cfg, 572))
-				|| (xor != BitConverter.ToInt16(Program.cfg, 574)))
+			if ((sum != BitConverter.ToInt16(data, 572))
+				|| (xor != BitConverter.ToInt16(data, 574)))
 			{
 				DialogResult result = MessageBox.Show("壊れた設定ファイルです。読み込みに失敗しました。\nエラー:チェックサムが一致しません", "",
 						   MessageBoxButtons.OK, MessageBoxIcon.Error,
 						   MessageBoxDefaultButton.Button1);
 				return;
 			}
+			// Program.cfg is replaced only after the check, so a rejected file leaves the buffer
+			// that the next save writes as it was.
+			Program.cfg = data;
 			//ファイルの読込み
 			Program.SolleviaTextBase = BitConverter.ToInt32(Program.cfg, 0x00) & 0x00ffffff;
 			Program.SolleviaTextSetBase = BitConverter.ToInt32(Program.cfg, 0x03) & 0x00ffffff;

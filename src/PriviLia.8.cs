@@ -21,14 +21,15 @@ namespace PriviLia
             // Findex is stored before the price read, so it tracks the selection even when the
             // read below throws.
             Findex = FeeList.SelectedIndex;
+            // With no item selected (-1) no price is read, and Fee keeps what it showed.
+            if (Findex < 0) return;
             // Each MenuSet entry maps to one fee table base in Program. The table entries used are
             // not consecutive: Swanky uses entries 0, 1, 2, 4, 5 and 8. A MenuSet index outside 0
             // to 25, including -1 for no selection, matches no case and leaves Fee unchanged.
             switch (MenuSet.SelectedIndex)
             {
                 // Address is 0x340000 plus the table base plus two bytes per item. For example,
-                // item 3 reads at 0x340000 + base + 6. With no item selected, SelectedIndex is -1
-                // and the read starts two bytes before the table. BitConverter reads in the
+                // item 3 reads at 0x340000 + base + 6. BitConverter reads in the
                 // machine's byte order, little-endian on x86 and x64 Windows. It throws if fewer
                 // than two bytes remain in rom.
                 case 0:
