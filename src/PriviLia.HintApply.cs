@@ -241,487 +241,487 @@ namespace PriviLia
 
 
             // 再読み込み
-            int Length = 0; int countN = 0; UInt16 HintPtr = 0; string aaa = "";
+            int HintFindCt = 0; int HintNum = 0; UInt16 HintPtr = 0; string AddStr = "";
             // The list is cleared before the switch, so a selected index outside 0 to 17 falls
             // through to default and leaves the list empty with the count unchanged.
             this.HintList.Items.Clear();
             switch (this.HintSet.SelectedIndex) {
                 case 0:
                     //ギンボ
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[0]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[0]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         // A pointer is read at every table position, including zero ones, so
                         // exactly one list item is added per entry. Item position i therefore
                         // lines up with table entry i.
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[0] + (i * 2));
-                        // Length acts as a done flag here; every path that sets it also breaks, so
+                        // HintFindCt acts as a done flag; every path that sets it also breaks, so
                         // the loop ends only by break. If no zero byte follows the text, j keeps
                         // growing until the rom index runs past the end of the array and throws.
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa); break;
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr); break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             // A zero byte ends the text. The same byte lookup is repeated here
                             // instead of reusing the value read just above.
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++; this.HintList.Items.Add(aaa); break;
+                                HintFindCt++; this.HintList.Items.Add(AddStr); break;
                             }
                         }
                     }
-                    // The count shown is countN, which includes entries with zero pointers, not
+                    // The count shown is HintNum, which includes entries with zero pointers, not
                     // only the editable texts.
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 1:
                     //フリッツ
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[1]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[1]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         // Table 1 is read here, matching case 1 of the pointer write above.
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[1] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 2:
                     //グランキー
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[2]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[2]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[2] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 3:
                     //キャンディ
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[4]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[4]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         // Index 4, not 3, as in the write switch.
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[4] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 4:
                     //ファンキー
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[5]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[5]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[5] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 5:
                     //一部ヒントの文言が抜けている(暫定措置)
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[8]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[8]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[8] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 6:
                     // Set 6 reads tables 9.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[9]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[9]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[9] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 7:
                     // Set 7 reads tables 10.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[10]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[10]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[10] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 8:
                     //一部ヒントの文言が抜けている(暫定措置)
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[11]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[11]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[11] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 9:
                     //一部ヒントの文言が抜けている(暫定措置)
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[12]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[12]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[12] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 10:
                     //一部ヒントの文言が抜けている(暫定措置)
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[13]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.ClankyMenu[13]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.ClankyHint[13] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 11:
                     //セーブする
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[0]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[0]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[0] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 12:
                     // Set 12 reads Wrinkly table 1.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[1]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[1]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[1] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 13:
                     // Set 13 reads Wrinkly table 2.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[2]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[2]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[2] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 14:
                     // Set 14 reads Wrinkly table 3.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[3]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[3]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[3] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 15:
                     // Set 15 reads Wrinkly table 4.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[4]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[4]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[4] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 16:
                     // Set 16 reads Wrinkly table 5.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[5]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[5]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[5] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 case 17:
                     // Set 17 reads Wrinkly table 6.
-                    countN = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[6]) / 2) - 1);
-                    for (int i = 0; i < countN; i++) {
-                        Length = 0;
-                        aaa = "";
+                    HintNum = ((BitConverter.ToInt16(Program.rom, Program.MenuBank * 65536 + Program.WrinklyMenu[6]) / 2) - 1);
+                    for (int i = 0; i < HintNum; i++) {
+                        HintFindCt = 0;
+                        AddStr = "";
                         HintPtr = BitConverter.ToUInt16(Program.rom, 3407872 + Program.WrinklyHint[6] + (i * 2));
-                        for (int j = 0; Length < 1; j++) {
+                        for (int j = 0; HintFindCt < 1; j++) {
                             //ポインター
                             if (HintPtr == 0) {
-                                aaa = "セーブする;Nullポインタです。編集できません。";
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                AddStr = "セーブする;Nullポインタです。編集できません。";
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                             //テキスト読み込み
-                            aaa += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
+                            AddStr += Program.Chr[Program.rom[Program.HintBank * 65536 + HintPtr + j]];
                             if (Program.rom[Program.HintBank * 65536 + HintPtr + j] == 0) {
-                                Length++;
-                                this.HintList.Items.Add(aaa);
+                                HintFindCt++;
+                                this.HintList.Items.Add(AddStr);
                                 break;
                             }
                         }
                     }
-                    this.HintCount.Text = Convert.ToString(countN, 10);
+                    this.HintCount.Text = Convert.ToString(HintNum, 10);
                     break;
                 default:
                     break;
