@@ -32,7 +32,7 @@ namespace PriviLia
                     // instead of stopping the write. Chr is searched with a one-character string,
                     // so its entries are compared as strings, not chars.
                     Program.rom[Program.HintBank * 65536 + pointer + j] = (byte)Array.IndexOf(Program.Chr, System.Convert.ToString(chars[j]));
-                } ;
+                }
 
                 // ポインタ変更
                 switch (this.HintSet.SelectedIndex) {
