@@ -14,7 +14,7 @@ namespace PriviLia
         private void SolleviaTxtApply_Click(object sender, EventArgs e)
         {
             string toPrint;
-            ushort wpnt;
+            ushort pointer;
             int i;
             string toPrint2;
             int seek;
@@ -26,9 +26,9 @@ namespace PriviLia
             // The address is parsed as hex, so the default "143A" gives 0x143A (5178). A value
             // above FFFF throws OverflowException, and non-hex input throws FormatException.
             // Either one throws before anything is written.
-            wpnt = Convert.ToUInt16(SolleviaTextAddrT.Text, 16);
+            pointer = Convert.ToUInt16(SolleviaTextAddrT.Text, 16);
 
-            char[] chararry = toPrint.ToCharArray();
+            char[] chars = toPrint.ToCharArray();
 
             // The target is the bank base plus the 16-bit address. With SolleviaTextBank = 3 and
             // address 0x143A, the first byte goes to 0x30000 + 0x143A = 0x3143A. An empty text box
@@ -38,7 +38,7 @@ namespace PriviLia
                 // The byte stored is the character's index in Program.Chr, found by comparing
                 // one-character strings. A character missing from Chr gives IndexOf = -1, and
                 // (byte)-1 stores 0xFF.
-                Program.rom[(Program.SolleviaTextBank * 0x10000) + (int)wpnt + i] = (byte)(Array.IndexOf(Program.Chr, (Convert.ToString(chararry[i]))));
+                Program.rom[(Program.SolleviaTextBank * 0x10000) + pointer + i] = (byte)(Array.IndexOf(Program.Chr, (Convert.ToString(chars[i]))));
 
             }
 
@@ -85,11 +85,11 @@ namespace PriviLia
                     // slot n is at offset 2*(n+1). With index 0, the pointer goes to
                     // WrinklySet[0]+2. The low byte is stored first (little-endian): 0x143A is
                     // stored as 3A then 14.
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
                     // This is the high byte of the pointer. Only 16 bits are stored, so the string
                     // has to sit in the same 0x10000 bank as the table, which is why the typed
                     // address is relative to the bank base.
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     // Every pointer in the set is read, including the one just written, so the new
                     // text appears at its slot in the list.
@@ -120,8 +120,8 @@ namespace PriviLia
                     SolleviaTextCntT.Enabled = true;
                     // Same slot layout as case 1, but for WrinklySet[1]: slot n is at 2*(n+1),
                     // stored low byte first.
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.WrinklySetCount[1]; j++)
                     {
@@ -143,8 +143,8 @@ namespace PriviLia
                     SolleviaTextCntT.Text = Convert.ToString(Program.WrinklySetCount[2], 10);
                     SolleviaTextCntT.Enabled = true;
                     // Same layout for WrinklySet[2].
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.WrinklySetCount[2]; j++)
                     {
@@ -183,8 +183,8 @@ namespace PriviLia
                     SolleviaTextCntT.Enabled = true;
                     // ClankySet[0] to [3] use the skipped-first-word layout, so slot n is at
                     // 2*(n+1).
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[0]; j++)
                     {
@@ -205,8 +205,8 @@ namespace PriviLia
                 case 6:
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[1], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[1]; j++)
                     {
@@ -227,8 +227,8 @@ namespace PriviLia
                 case 7:
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[2], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[2]; j++)
                     {
@@ -249,8 +249,8 @@ namespace PriviLia
                 case 8:
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[3], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[3]; j++)
                     {
@@ -276,8 +276,8 @@ namespace PriviLia
                     // Unlike the sets above, ClankySet[4] to [8] have no leading word. Slot n is
                     // at 2*n, so index 0 overwrites the first word of the table itself. With index
                     // 2, the pointer goes to ClankySet[4]+4.
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * index)] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * index) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * index)] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * index) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     // Reading uses the same 2*j layout as the write, so slot j here corresponds to
                     // slot j in the write above.
@@ -303,8 +303,8 @@ namespace PriviLia
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[5], 10);
                     SolleviaTextCntT.Enabled = false;
                     // Same layout as case 9: slot n is at 2*n, with no leading word.
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * index)] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * index) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * index)] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * index) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[5]; j++)
                     {
@@ -326,8 +326,8 @@ namespace PriviLia
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[6], 10);
                     SolleviaTextCntT.Enabled = false;
                     // Same layout as case 9, for ClankySet[6].
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * index)] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * index) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * index)] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * index) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[6]; j++)
                     {
@@ -349,8 +349,8 @@ namespace PriviLia
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[7], 10);
                     SolleviaTextCntT.Enabled = false;
                     // Same layout as case 9, for ClankySet[7].
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * index)] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * index) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * index)] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * index) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[7]; j++)
                     {
@@ -372,8 +372,8 @@ namespace PriviLia
                     SolleviaTextCntT.Text = Convert.ToString(Program.ClankySetCount[8], 10);
                     SolleviaTextCntT.Enabled = false;
                     // Same layout as case 9, for ClankySet[8].
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * index)] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * index) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * index)] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * index) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.ClankySetCount[8]; j++)
                     {
@@ -411,8 +411,8 @@ namespace PriviLia
                     SolleviaTextCntT.Enabled = true;
                     // SwankySet[0] to [5] use the skipped-first-word layout, so slot n is at
                     // 2*(n+1).
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.SwankySetCount[0]; j++)
                     {
@@ -433,8 +433,8 @@ namespace PriviLia
                 case 16:
                     SolleviaTextCntT.Text = Convert.ToString(Program.SwankySetCount[1], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.SwankySetCount[1]; j++)
                     {
@@ -455,8 +455,8 @@ namespace PriviLia
                 case 17:
                     SolleviaTextCntT.Text = Convert.ToString(Program.SwankySetCount[2], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.SwankySetCount[2]; j++)
                     {
@@ -477,8 +477,8 @@ namespace PriviLia
                 case 18:
                     SolleviaTextCntT.Text = Convert.ToString(Program.SwankySetCount[3], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.SwankySetCount[3]; j++)
                     {
@@ -499,8 +499,8 @@ namespace PriviLia
                 case 19:
                     SolleviaTextCntT.Text = Convert.ToString(Program.SwankySetCount[4], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.SwankySetCount[4]; j++)
                     {
@@ -521,8 +521,8 @@ namespace PriviLia
                 case 20:
                     SolleviaTextCntT.Text = Convert.ToString(Program.SwankySetCount[5], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.SwankySetCount[5]; j++)
                     {
@@ -560,8 +560,8 @@ namespace PriviLia
                     SolleviaTextCntT.Enabled = true;
                     // FunkySet[0] to [3] use the skipped-first-word layout, so slot n is at
                     // 2*(n+1).
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.FunkySetCount[0]; j++)
                     {
@@ -582,8 +582,8 @@ namespace PriviLia
                 case 23:
                     SolleviaTextCntT.Text = Convert.ToString(Program.FunkySetCount[1], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.FunkySetCount[1]; j++)
                     {
@@ -604,8 +604,8 @@ namespace PriviLia
                 case 24:
                     SolleviaTextCntT.Text = Convert.ToString(Program.FunkySetCount[2], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.FunkySetCount[2]; j++)
                     {
@@ -626,8 +626,8 @@ namespace PriviLia
                 case 25:
                     SolleviaTextCntT.Text = Convert.ToString(Program.FunkySetCount[3], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.FunkySetCount[3]; j++)
                     {
@@ -665,8 +665,8 @@ namespace PriviLia
                     SolleviaTextCntT.Enabled = true;
                     // KlubbaSet[0] to [3] use the skipped-first-word layout, so slot n is at
                     // 2*(n+1).
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.KlubbaSetCount[0]; j++)
                     {
@@ -687,8 +687,8 @@ namespace PriviLia
                 case 28:
                     SolleviaTextCntT.Text = Convert.ToString(Program.KlubbaSetCount[1], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.KlubbaSetCount[1]; j++)
                     {
@@ -709,8 +709,8 @@ namespace PriviLia
                 case 29:
                     SolleviaTextCntT.Text = Convert.ToString(Program.KlubbaSetCount[2], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.KlubbaSetCount[2]; j++)
                     {
@@ -734,8 +734,8 @@ namespace PriviLia
                     // switch, leaving the written text in place and an empty list.
                     SolleviaTextCntT.Text = Convert.ToString(Program.KlubbaSetCount[3], 10);
                     SolleviaTextCntT.Enabled = true;
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (index + 1))] = (byte)(wpnt & 0xFF);
-                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (index + 1)) + 1] = (byte)((wpnt & 0xFF00) >> 8);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (index + 1))] = (byte)(pointer & 0xFF);
+                    Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (index + 1)) + 1] = (byte)((pointer & 0xFF00) >> 8);
 
                     for (int j = 0; j < Program.KlubbaSetCount[3]; j++)
                     {
