@@ -17,7 +17,7 @@ namespace PriviLia
 			int i=0;
 			// Built up from the decoded bytes. The terminator bytes are mapped through Chr as
 			// well, so line breaks come from whatever Chr gives for 0x00.
-			string Text="";
+			string txt="";
 			// Byte offset past the 2-byte menu header. When the loop ends it is the total length
 			// of the text in bytes, terminators included.
 			int j=0;
@@ -40,12 +40,12 @@ namespace PriviLia
 					// fixed number of bytes. If the data has fewer zeros, j runs past the end of
 					// rom or of Chr and an IndexOutOfRangeException is thrown.
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[0]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[0]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[0]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					// The same byte count fills both fields. MenuIniSize keeps it as the starting
 					// size, so a later edit can be compared with it.
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
@@ -64,12 +64,12 @@ namespace PriviLia
 				case 1:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.SwankyMenu[1])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[1]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[1]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[1]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.SwankyMenu[1],16);
 					FeeAddrT.Text=Convert.ToString(Program.SwankyFee[1],16);
@@ -80,12 +80,12 @@ namespace PriviLia
 				case 2:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.SwankyMenu[2])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[2]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[2]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[2]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.SwankyMenu[2],16);
 					FeeAddrT.Text=Convert.ToString(Program.SwankyFee[2],16);
@@ -98,12 +98,12 @@ namespace PriviLia
 					// entry.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.SwankyMenu[4])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[4]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[4]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[4]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.SwankyMenu[4],16);
 					FeeAddrT.Text=Convert.ToString(Program.SwankyFee[4],16);
@@ -115,12 +115,12 @@ namespace PriviLia
 					// List index 4 reads entry 5 of the Swanky tables.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.SwankyMenu[5])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[5]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[5]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[5]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.SwankyMenu[5],16);
 					FeeAddrT.Text=Convert.ToString(Program.SwankyFee[5],16);
@@ -132,12 +132,12 @@ namespace PriviLia
 					// List index 5 reads entry 8 of the Swanky tables.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.SwankyMenu[8])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[8]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[8]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.SwankyMenu[8]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.SwankyMenu[8],16);
 					FeeAddrT.Text=Convert.ToString(Program.SwankyFee[8],16);
@@ -149,12 +149,12 @@ namespace PriviLia
 					// From here on the Clanky tables are used. List index 6 reads Clanky entry 0.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[0])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[0]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[0]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[0]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[0],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[0],16);
@@ -165,12 +165,12 @@ namespace PriviLia
 				case 7:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[1])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[1]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[1]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[1]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[1],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[1],16);
@@ -181,12 +181,12 @@ namespace PriviLia
 				case 8:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[2])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[2]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[2]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[2]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[2],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[2],16);
@@ -198,12 +198,12 @@ namespace PriviLia
 					// List index 9 reads entry 4 of the Clanky tables.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[4])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[4]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[4]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[4]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[4],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[4],16);
@@ -215,12 +215,12 @@ namespace PriviLia
 					// List index 10 reads entry 5 of the Clanky tables.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[5])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[5]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[5]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[5]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[5],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[5],16);
@@ -233,12 +233,12 @@ namespace PriviLia
 					// list index minus 3.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[8])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[8]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[8]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[8]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[8],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[8],16);
@@ -249,12 +249,12 @@ namespace PriviLia
 				case 12:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[9])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[9]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[9]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[9]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[9],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[9],16);
@@ -265,12 +265,12 @@ namespace PriviLia
 				case 13:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[10])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[10]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[10]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[10]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[10],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[10],16);
@@ -281,12 +281,12 @@ namespace PriviLia
 				case 14:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[11])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[11]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[11]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[11]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[11],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[11],16);
@@ -297,12 +297,12 @@ namespace PriviLia
 				case 15:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[12])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[12]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[12]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[12]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[12],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[12],16);
@@ -313,12 +313,12 @@ namespace PriviLia
 				case 16:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.ClankyMenu[13])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[13]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[13]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.ClankyMenu[13]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.ClankyMenu[13],16);
 					FeeAddrT.Text=Convert.ToString(Program.ClankyFee[13],16);
@@ -331,12 +331,12 @@ namespace PriviLia
 					// entries 0 to 6.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[0])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[0]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[0]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[0]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[0],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[0],16);
@@ -347,12 +347,12 @@ namespace PriviLia
 				case 18:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[1])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[1]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[1]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[1]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[1],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[1],16);
@@ -363,12 +363,12 @@ namespace PriviLia
 				case 19:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[2])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[2]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[2]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[2]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[2],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[2],16);
@@ -379,12 +379,12 @@ namespace PriviLia
 				case 20:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[3])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[3]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[3]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[3]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[3],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[3],16);
@@ -395,12 +395,12 @@ namespace PriviLia
 				case 21:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[4])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[4]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[4]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[4]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[4],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[4],16);
@@ -411,12 +411,12 @@ namespace PriviLia
 				case 22:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[5])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[5]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[5]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[5]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[5],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[5],16);
@@ -427,12 +427,12 @@ namespace PriviLia
 				case 23:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.WrinklyMenu[6])/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[6]+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[6]+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.WrinklyMenu[6]+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.WrinklyMenu[6],16);
 					FeeAddrT.Text=Convert.ToString(Program.WrinklyFee[6],16);
@@ -445,12 +445,12 @@ namespace PriviLia
 					// plain offsets rather than arrays.
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.FunkyMenu)/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.FunkyMenu+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.FunkyMenu+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.FunkyMenu+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.FunkyMenu,16);
 					FeeAddrT.Text=Convert.ToString(Program.FunkyFee,16);
@@ -461,12 +461,12 @@ namespace PriviLia
 				case 25:
 					LineCnt=BitConverter.ToInt16(Program.rom,Program.MenuBank*0x10000+Program.KlubbaMenu)/2;
 					for(j=0;i<LineCnt;j++){
-						Text=Text+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.KlubbaMenu+2+j]];
+						txt=txt+Program.Chr[Program.rom[Program.MenuBank*0x10000+Program.KlubbaMenu+2+j]];
 						if(Program.rom[Program.MenuBank*0x10000+Program.KlubbaMenu+2+j]==0x00){
 							i++;
 						}
 					}
-					MenuText.Text=Text;
+					MenuText.Text=txt;
 					MenuSize.Text=MenuIniSize.Text=Convert.ToString(j);
 					MenuAddrT.Text=Convert.ToString(Program.KlubbaMenu,16);
 					FeeAddrT.Text=Convert.ToString(Program.KlubbaFee,16);
