@@ -24,18 +24,18 @@ namespace PriviLia
 			string pQ;
 			int j;
 			string pC;
-			// index holds the set first. Each set branch then overwrites it with
+			// selected holds the set first. Each set branch then overwrites it with
 			// QuizCourse.SelectedIndex, so the set number is gone after that point.
-			int index = QuizSet.SelectedIndex;
+			int selected = QuizSet.SelectedIndex;
 			string val;
 			// Only QuizSet indices 0 to 5 and QuizCourse indices 0 to 2 are handled. Any other
 			// value, including -1, leaves every field showing the entry loaded before. Sets 0, 1,
 			// 2, 4 and 5 use the array element of the same number, and set 3 uses element 8.
-			switch (index)
+			switch (selected)
 			{
 				case 0:
-					index = QuizCourse.SelectedIndex;
-					switch (index)
+					selected = QuizCourse.SelectedIndex;
+					switch (selected)
 					{
 						case 0:
 							i = 0;
@@ -201,8 +201,8 @@ namespace PriviLia
 					break;
 				case 1:
 					// Set 1 repeats set 0 exactly, using element 1 of each course array.
-					index = QuizCourse.SelectedIndex;
-					switch (index)
+					selected = QuizCourse.SelectedIndex;
+					switch (selected)
 					{
 						case 0:
 							i = 0;
@@ -322,8 +322,8 @@ namespace PriviLia
 					break;
 				case 2:
 					// Set 2 repeats set 0, using element 2 of each course array.
-					index = QuizCourse.SelectedIndex;
-					switch (index)
+					selected = QuizCourse.SelectedIndex;
+					switch (selected)
 					{
 						case 0:
 							i = 0;
@@ -445,8 +445,8 @@ namespace PriviLia
 					// Set 3 uses element 8 of each course array. The record offset is therefore
 					// 0x340800 + QuizSetEasy[8] + 8 * entry for the easy course, and likewise for
 					// the others.
-					index = QuizCourse.SelectedIndex;
-					switch (index)
+					selected = QuizCourse.SelectedIndex;
+					switch (selected)
 					{
 						case 0:
 							i = 0;
@@ -566,8 +566,8 @@ namespace PriviLia
 					break;
 				case 4:
 					// Set 4 repeats set 0, using element 4 of each course array.
-					index = QuizCourse.SelectedIndex;
-					switch (index)
+					selected = QuizCourse.SelectedIndex;
+					switch (selected)
 					{
 						case 0:
 							i = 0;
@@ -687,8 +687,8 @@ namespace PriviLia
 					break;
 				case 5:
 					// Set 5 repeats set 0, using element 5 of each course array.
-					index = QuizCourse.SelectedIndex;
-					switch (index)
+					selected = QuizCourse.SelectedIndex;
+					switch (selected)
 					{
 						case 0:
 							i = 0;
