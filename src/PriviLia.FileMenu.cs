@@ -104,27 +104,27 @@ namespace PriviLia
 			Program.cfg[47] = (byte)((Program.WrinklyHintSetBase & 0xFF0000) >> 16);
 			Program.cfg[48] = Program.HintBank;
 		
-			byte[] bufAscii;
+			byte[] tableBytes;
 
-			string st = "";
+			string table = "";
 			for (int i = 0; i < 256; i++)
 			{
-				st += Program.Chr[i];
+				table += Program.Chr[i];
 			}
 			// Code page 932 must match the loader, which decodes the same range with the same code
 			// page.
-			bufAscii = Encoding.GetEncoding(932/*Shift-JIS*/).GetBytes(st);
+			tableBytes = Encoding.GetEncoding(932/*Shift-JIS*/).GetBytes(table);
 
-			for (int i = 0; i < bufAscii.Length; i++)
+			for (int i = 0; i < tableBytes.Length; i++)
 			{
 				// The table starts at byte 56 and the check ends at 572, leaving 516 bytes; the
 				// loader reads exactly 512, which fits only when every character encodes to two
 				// Shift-JIS bytes.
-				Program.cfg[56 + i] = bufAscii[i];
+				Program.cfg[56 + i] = tableBytes[i];
 			}
 			//checksum
-			short sum = (short)0x0000;
-			short xor = (short)0x0000;
+			short sum = 0x0000;
+			short xor = 0x0000;
 			// The check covers 286 little-endian 16-bit words, bytes 0 to 571, so it includes the
 			// character table and stops just before the two check words it produces; both sums
 			// wrap silently in 16 bits.
@@ -142,7 +142,7 @@ namespace PriviLia
 			// The whole Program.cfg buffer is written, including any bytes past 575 that a loaded
 			// file brought in.
 			File.WriteAllBytes(cfgSave.FileName, Program.cfg);
-			DialogResult result = MessageBox.Show("保存しました", "",
+			MessageBox.Show("保存しました", "",
 					   MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
 					   MessageBoxDefaultButton.Button1);
 		}
@@ -166,8 +166,8 @@ namespace PriviLia
 				return;
 			}
 			//checksum
-			short sum = (short)0x0000;
-			short xor = (short)0x0000;
+			short sum = 0x0000;
+			short xor = 0x0000;
 			for (int i = 0; i < 286; i++)
 			{
 				sum += BitConverter.ToInt16(data, 2 * i);
@@ -178,7 +178,7 @@ namespace PriviLia
 			if ((sum != BitConverter.ToInt16(data, 572))
 				|| (xor != BitConverter.ToInt16(data, 574)))
 			{
-				DialogResult result = MessageBox.Show("壊れた設定ファイルです。読み込みに失敗しました。\nエラー:チェックサムが一致しません", "",
+				MessageBox.Show("壊れた設定ファイルです。読み込みに失敗しました。\nエラー:チェックサムが一致しません", "",
 						   MessageBoxButtons.OK, MessageBoxIcon.Error,
 						   MessageBoxDefaultButton.Button1);
 				return;
@@ -210,9 +210,9 @@ namespace PriviLia
 			// Decoding takes 512 bytes from offset 0x38 and then keeps one char per entry, so an
 			// entry that decodes to more or fewer than one char shifts every later entry.
 			s = Encoding.GetEncoding(932/*Shift-JIS*/).GetString(Program.cfg, 0x38, 512);
-			char[] charsToTokenize = s.ToCharArray();
+			char[] chars = s.ToCharArray();
 			for (int i = 0; i < 256; i++)
-				Program.Chr[i] = Convert.ToString(charsToTokenize[i]);
+				Program.Chr[i] = Convert.ToString(chars[i]);
 		}
 	}
 }
