@@ -19,8 +19,7 @@ namespace PriviLia
             //--------------------------------------------------------------------
             if (pointer > 0) {
                 // テキスト変換
-                string text = this.HintTextT.Text;
-                char[] chars = text.ToCharArray();
+                char[] chars = this.HintTextT.Text.ToCharArray();
                 // Exactly one byte is written per character and no terminating zero is added. The
                 // reload below reads up to the first zero byte already in the image, so the shown
                 // text ends wherever the next existing zero lies. If the new text is shorter than

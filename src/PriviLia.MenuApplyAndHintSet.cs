@@ -19,9 +19,7 @@ namespace PriviLia
             // anything is written. MenuAddr is an offset within MenuBank, not a full image
             // address.
             MenuAddr = Convert.ToUInt16(MenuAddrT.Text, 16);
-            string MenuStr;
-            MenuStr = MenuText.Text;
-            char[] MenuStrC = MenuStr.ToCharArray();
+            char[] MenuStrC = MenuText.Text.ToCharArray();
             for (int i = 0; i <= MenuText.Text.Length - 1; i++)
             {
                 // Text goes two bytes past MenuAddr, leaving the first word at the menu address as

@@ -13,22 +13,20 @@ namespace PriviLia
         /// </summary>
         private void SolleviaTxtApply_Click(object sender, EventArgs e)
         {
-            string toPrint;
             ushort pointer;
             int i;
-            string toPrint2;
+            string entry;
             int seek;
 
-            // Each character of this text becomes one byte in the ROM. The loop below writes
-            // exactly Length bytes and no zero byte after them, so the string ends at whatever
-            // zero byte already follows in the ROM.
-            toPrint = SolleviaTextT.Text;
             // The address is parsed as hex, so the default "143A" gives 0x143A (5178). A value
             // above FFFF throws OverflowException, and non-hex input throws FormatException.
             // Either one throws before anything is written.
             pointer = Convert.ToUInt16(SolleviaTextAddrT.Text, 16);
 
-            char[] chars = toPrint.ToCharArray();
+            // Each character of this text becomes one byte in the ROM. The loop below writes
+            // exactly Length bytes and no zero byte after them, so the string ends at whatever
+            // zero byte already follows in the ROM.
+            char[] chars = SolleviaTextT.Text.ToCharArray();
 
             // The target is the bank base plus the 16-bit address. With SolleviaTextBank = 3 and
             // address 0x143A, the first byte goes to 0x30000 + 0x143A = 0x3143A. An empty text box
@@ -42,10 +40,10 @@ namespace PriviLia
 
             }
 
-            // From here the selected text set is read back for display. seek, toPrint2 and the
+            // From here the selected text set is read back for display. seek, entry and the
             // list are reset so the previous Apply leaves no entries behind.
             seek = 0;
-            toPrint2 = "";
+            entry = "";
             SolleviaTextList.Items.Clear();
 
             // Each combo index maps to one fixed text set. Single-string entries (0, 4, 14, 21,
@@ -66,12 +64,12 @@ namespace PriviLia
                         // Reading starts one byte after WrinklyText, so the byte at WrinklyText
                         // itself is never shown. The character is appended before the zero test,
                         // so the entry ends with Chr[0].
-                        toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklyText + 1 + i]];
+                        entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklyText + 1 + i]];
                         // A zero byte ends the string.
                         if (Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.WrinklyText + 1 + i] == 0)
                         {
                             seek++;
-                            SolleviaTextList.Items.Add(toPrint2);
+                            SolleviaTextList.Items.Add(entry);
                             break;
                         }
                     }
@@ -96,20 +94,20 @@ namespace PriviLia
                     for (int j = 0; j < Program.WrinklySetCount[0]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
                             // Each pointer is read with BitConverter.ToUInt16. On a little-endian
                             // machine this matches the low-then-high order written above. The
                             // pointer is relative to the bank base, and the string's bytes are
                             // then read from that position.
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (j + 1))) + i]];
                             // Ends this entry at its zero byte. The terminating character has
-                            // already been appended to toPrint2.
+                            // already been appended to entry.
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[0] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -126,14 +124,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.WrinklySetCount[1]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[1] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -149,14 +147,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.WrinklySetCount[2]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.WrinklySet[2] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -169,11 +167,11 @@ namespace PriviLia
                     {
                         // The single Cranky-style string is read from ClankyText+1, skipping the
                         // first byte, the same way as case 0.
-                        toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankyText + 1 + i]];
+                        entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankyText + 1 + i]];
                         if (Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.ClankyText + 1 + i] == 0)
                         {
                             seek++;
-                            SolleviaTextList.Items.Add(toPrint2);
+                            SolleviaTextList.Items.Add(entry);
                             break;
                         }
                     }
@@ -189,14 +187,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[0]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[0] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -211,14 +209,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[1]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[1] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -233,14 +231,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[2]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[2] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -255,14 +253,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[3]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[3] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -284,16 +282,16 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[4]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
                             // The pointer for entry j is at ClankySet[4] + 2*j, with no extra word
                             // skipped.
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * j)) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * j)) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[4] + (2 * j)) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -309,14 +307,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[5]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * j)) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * j)) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[5] + (2 * j)) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -332,14 +330,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[6]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * j)) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * j)) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[6] + (2 * j)) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -355,14 +353,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[7]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * j)) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * j)) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[7] + (2 * j)) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -378,14 +376,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.ClankySetCount[8]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * j)) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * j)) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.ClankySet[8] + (2 * j)) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -397,11 +395,11 @@ namespace PriviLia
                     for (i = 0; seek < 1; i++)
                     {
                         // The single string is read from SwankyText+1, skipping its first byte.
-                        toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankyText + 1 + i]];
+                        entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankyText + 1 + i]];
                         if (Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.SwankyText + 1 + i] == 0)
                         {
                             seek++;
-                            SolleviaTextList.Items.Add(toPrint2);
+                            SolleviaTextList.Items.Add(entry);
                             break;
                         }
                     }
@@ -417,14 +415,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.SwankySetCount[0]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[0] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -439,14 +437,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.SwankySetCount[1]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[1] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -461,14 +459,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.SwankySetCount[2]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[2] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -483,14 +481,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.SwankySetCount[3]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[3] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -505,14 +503,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.SwankySetCount[4]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[4] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -527,14 +525,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.SwankySetCount[5]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.SwankySet[5] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -546,11 +544,11 @@ namespace PriviLia
                     for (i = 0; seek < 1; i++)
                     {
                         // The single string is read from FunkyText+1, skipping its first byte.
-                        toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkyText + 1 + i]];
+                        entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkyText + 1 + i]];
                         if (Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.FunkyText + 1 + i] == 0)
                         {
                             seek++;
-                            SolleviaTextList.Items.Add(toPrint2);
+                            SolleviaTextList.Items.Add(entry);
                             break;
                         }
                     }
@@ -566,14 +564,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.FunkySetCount[0]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[0] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -588,14 +586,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.FunkySetCount[1]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[1] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -610,14 +608,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.FunkySetCount[2]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[2] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -632,14 +630,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.FunkySetCount[3]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.FunkySet[3] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -651,11 +649,11 @@ namespace PriviLia
                     for (i = 0; seek < 1; i++)
                     {
                         // The single string is read from KlubbaText+1, skipping its first byte.
-                        toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaText + 1 + i]];
+                        entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaText + 1 + i]];
                         if (Program.rom[(Program.SolleviaTextBank * 0x10000) + Program.KlubbaText + 1 + i] == 0)
                         {
                             seek++;
-                            SolleviaTextList.Items.Add(toPrint2);
+                            SolleviaTextList.Items.Add(entry);
                             break;
                         }
                     }
@@ -671,14 +669,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.KlubbaSetCount[0]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[0] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -693,14 +691,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.KlubbaSetCount[1]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[1] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -715,14 +713,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.KlubbaSetCount[2]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[2] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }
@@ -740,14 +738,14 @@ namespace PriviLia
                     for (int j = 0; j < Program.KlubbaSetCount[3]; j++)
                     {
                         seek = 0;
-                        toPrint2 = "";
+                        entry = "";
                         for (i = 0; seek < 1; i++)
                         {
-                            toPrint2 += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (j + 1))) + i]];
+                            entry += Program.Chr[Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (j + 1))) + i]];
                             if (Program.rom[(Program.SolleviaTextBank * 0x10000) + BitConverter.ToUInt16(Program.rom, (Program.SolleviaTextBank * 0x10000) + Program.KlubbaSet[3] + (2 * (j + 1))) + i] == 0)
                             {
                                 seek++;
-                                SolleviaTextList.Items.Add(toPrint2);
+                                SolleviaTextList.Items.Add(entry);
                                 break;
                             }
                         }

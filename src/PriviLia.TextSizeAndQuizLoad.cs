@@ -15,8 +15,7 @@ namespace PriviLia
 			{
 				// Length counts UTF-16 characters of the box text, not bytes in the image, so one
 				// character always counts as one.
-				int l = SolleviaTextT.Text.Length;
-				SolleviaSize.Text = Convert.ToString(l);
+				SolleviaSize.Text = Convert.ToString(SolleviaTextT.Text.Length);
 			}
 		}
 
