@@ -7,7 +7,7 @@ using Xunit;
 
 namespace PriviLia.Tests
 {
-    /// <summary>Jobs 1–7: start, opening and saving the image, 読込設定, the settings file, the manual.</summary>
+    /// <summary>The File and Help menus: start, opening and saving the image, 読込設定, the settings file, the manual.</summary>
     public class FileMenuTests : TestImage
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace PriviLia.Tests
 {
-    /// <summary>Jobs 17–19: the hint texts.</summary>
+    /// <summary>The hint texts.</summary>
     public class HintTabTests : TestImage
     {
         const string Null = "セーブする;Nullポインタです。編集できません。";

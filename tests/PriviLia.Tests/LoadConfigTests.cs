@@ -3,7 +3,7 @@ using Xunit;
 
 namespace PriviLia.Tests
 {
-    /// <summary>Job 4: the tabs of the 読込設定 window.</summary>
+    /// <summary>The tabs of the 読込設定 window.</summary>
     public class LoadConfigTests : TestImage
     {
         readonly LoadConfig config = new LoadConfig();

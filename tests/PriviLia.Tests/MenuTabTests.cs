@@ -2,7 +2,7 @@ using Xunit;
 
 namespace PriviLia.Tests
 {
-    /// <summary>Jobs 20–24: the shop menus and their prices.</summary>
+    /// <summary>The shop menus and their prices.</summary>
     public class MenuTabTests : TestImage
     {
         public MenuTabTests() { Menus(); }

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace PriviLia.Tests
 {
-    /// <summary>Jobs 13–15: the quiz questions.</summary>
+    /// <summary>The quiz questions.</summary>
     public class QuizTabTests : TestImage
     {
         void Load(int set, int slot)

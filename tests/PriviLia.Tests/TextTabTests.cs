@@ -2,7 +2,7 @@ using Xunit;
 
 namespace PriviLia.Tests
 {
-    /// <summary>Jobs 8–12: the Kong family's dialogue sets.</summary>
+    /// <summary>The Kong family's dialogue sets.</summary>
     public class TextTabTests : TestImage
     {
         public TextTabTests() { Texts(); }
