@@ -206,11 +206,9 @@ namespace PriviLia
 			Program.ClankyHintSetBase = BitConverter.ToInt32(Program.cfg, 0x2A) & 0x00ffffff;
 			Program.WrinklyHintSetBase = BitConverter.ToInt32(Program.cfg, 0x2D) & 0x00ffffff;
 			Program.HintBank = Program.cfg[0x30];
-			string s;
 			// Decoding takes 512 bytes from offset 0x38 and then keeps one char per entry, so an
 			// entry that decodes to more or fewer than one char shifts every later entry.
-			s = Encoding.GetEncoding(932/*Shift-JIS*/).GetString(Program.cfg, 0x38, 512);
-			char[] chars = s.ToCharArray();
+			char[] chars = Encoding.GetEncoding(932/*Shift-JIS*/).GetString(Program.cfg, 0x38, 512).ToCharArray();
 			for (int i = 0; i < 256; i++)
 				Program.Chr[i] = Convert.ToString(chars[i]);
 		}
